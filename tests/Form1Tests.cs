@@ -16,6 +16,7 @@ namespace Fifa_Leagues.Tests
     public class Form1Tests : IDisposable
     {
         private const string TeamNames = "North League,South League\nAshford,Bramley\nCrowhurst,Dunmore\nElmstead,Fairfield\n";
+        private const string OneLeague = "North League\nAshford\nBramley\nCrowhurst\nDunmore\n";
 
         private readonly string previousFolder = Environment.CurrentDirectory;
         private readonly string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
@@ -51,7 +52,7 @@ namespace Fifa_Leagues.Tests
 
         private string[] Items(string name)
         {
-            var control = form.Controls.Find(name, true).Single();
+            Control control = Find<Control>(name);
             var items = control is ListBox list ? (System.Collections.IList)list.Items : ((ComboBox)control).Items;
             return items.Cast<object>().Select(Convert.ToString).ToArray();
         }
@@ -134,7 +135,7 @@ namespace Fifa_Leagues.Tests
         [Fact]
         public void AwayWinAndDrawScoreThreeAndOne()
         {
-            Open("North League\nAshford\nBramley\nCrowhurst\nDunmore\n");
+            Open(OneLeague);
 
             Play("Ashford", "Bramley", 0, 2);
             Play("Crowhurst", "Dunmore", 1, 1);
@@ -146,7 +147,7 @@ namespace Fifa_Leagues.Tests
         [Fact]
         public void TableOrdersByPointsThenGoalDifference()
         {
-            Open("North League\nAshford\nBramley\nCrowhurst\nDunmore\n");
+            Open(OneLeague);
 
             Play("Ashford", "Bramley", 1, 0);
             Play("Crowhurst", "Dunmore", 3, 0);
