@@ -61,8 +61,8 @@ namespace Fifa_Leagues
             if (csvFile.Length != 0) {
                 string[] leagueArr = csvFile[0].Split(',');
                 leagueSelect.Text = leagueArr[0];
-                for (int team = 0; team < leagueArr.Length; team++) {
-                    leagues.Add(new League(leagueArr[team]));
+                for (int league = 0; league < leagueArr.Length; league++) {
+                    leagues.Add(new League(leagueArr[league]));
                 }
                 // Row 0 holds the league names; each later row i holds one team per league column,
                 // given starting position i.
