@@ -97,32 +97,30 @@ namespace Fifa_Leagues
             {
                 if (team.getName() == homeTeam)
                 {
-                    int homeTeamIndex = teams.IndexOf(team);
                     if (winnerTeam == "home")
                     {
-                        teams[homeTeamIndex].win();
+                        team.win();
                     }
                     else if (winnerTeam == "none") {
-                        teams[homeTeamIndex].draw();
+                        team.draw();
                     }
                     int homeGoalDiff = homeTeamScore - awayTeamScore;
-                    teams[homeTeamIndex].addGoalDiff(homeGoalDiff);
-                    teams[homeTeamIndex].incGamesPlayed();
+                    team.addGoalDiff(homeGoalDiff);
+                    team.incGamesPlayed();
                 }
                 else if (team.getName() == awayTeam)
                 {
-                    int awayTeamIndex = teams.IndexOf(team);
                     if (winnerTeam == "away")
                     {
-                        teams[awayTeamIndex].win();
+                        team.win();
                     }
                     else if (winnerTeam == "none")
                     {
-                        teams[awayTeamIndex].draw();
+                        team.draw();
                     }
                     int awayGoalDiff = awayTeamScore - homeTeamScore;
-                    teams[awayTeamIndex].addGoalDiff(awayGoalDiff);
-                    teams[awayTeamIndex].incGamesPlayed();
+                    team.addGoalDiff(awayGoalDiff);
+                    team.incGamesPlayed();
                 }
             }
 
